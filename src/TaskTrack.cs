@@ -90,6 +90,7 @@ namespace Tasks
                 // the code below fills with tables.
                 dataSet.ReadXml("DataSet.xml");
             }catch{}
+            createTable("Active");
             grid.DataSource = dataSet;
             try
             {
@@ -112,7 +113,7 @@ namespace Tasks
             styleWorking.ForeColor = Color.Black;
             styleWorking.Font = new Font(Control.DefaultFont, FontStyle.Bold);
 
-            styleActive = new DataGridViewCellStyle();
+            styleActive = new DataGridViewCellStyle(grid.DefaultCellStyle);
             styleActive.SelectionBackColor = Color.LightSteelBlue;
             styleActive.SelectionForeColor = Color.Black;
             styleActive.BackColor = SystemColors.Control;
