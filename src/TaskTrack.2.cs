@@ -116,6 +116,7 @@ namespace Tasks
                     return;
                 if (e.Button == MouseButtons.Left)
                 {
+                    EndEdit();
                     DoDragDrop(this, DragDropEffects.Move);
                 }
             }
@@ -148,7 +149,10 @@ namespace Tasks
                 
                 // Update active task
                 if (p.task == this.dragTask)
+                {
                     p.task = Rows[dropRow];
+                    p.taskindex = dropRow;
+                }
                 
 
                 p.setStyle(Rows[dropRow], null);  
@@ -166,15 +170,18 @@ namespace Tasks
             [Serializable]
             public class TreeNodeMod:TreeNode
             {
-                /// <summary>
-                /// Both image indexes take i, so n is not used.
-                /// </summary>
-                public TreeNodeMod(string s, int i, int n):base(s,i,i)
+                public TreeNodeMod(string s, int i, int n):base(s,i,n)
                 {
                     Text = s;
                 }
                 public TreeNodeMod(System.Runtime.Serialization.SerializationInfo s, System.Runtime.Serialization.StreamingContext c)
-                    :base(s, c){}
+                    :base(s, c)
+                {
+                    // Mono writes the children as "Child-N" but its base constructor does not read them.
+                    foreach (SerializationEntry e in s)
+                        if (e.Name.StartsWith("Child-"))
+                            Nodes.Add((TreeNode)e.Value);
+                }
 
                 /// <summary>
                 /// The setter adds the count in brackets to the raw name; for example with getRaw
@@ -182,10 +189,10 @@ namespace Tasks
                 /// </summary>
                 public string TextMod { get { return getRaw; } set { Text = getRaw + " (" + value + ")"; } }
                 /// <summary>
-                /// Trailing digits, brackets and spaces are removed, so a folder whose own name
-                /// ends in digits, such as "Q3", loses them too.
+                /// Only the " (n)" count suffix that TextMod adds is removed, so "Q3 (2)" gives "Q3".
                 /// </summary>
-                public string getRaw { get { return Text.TrimEnd("()1234567890".ToCharArray()).Trim(); } }
+                public string getRaw { get { return raw(Text); } }
+                public static string raw(string text) { return System.Text.RegularExpressions.Regex.Replace(text, @" \(\d+\)$", ""); }
             }
 
             [Serializable]
@@ -221,9 +228,7 @@ namespace Tasks
 
                 public static void Save(Object o, string fileName)
                 {
-                    // OpenOrCreate does not truncate, so a file that is shorter than the previous
-                    // one keeps the old trailing bytes.
-                    FileStream s = File.Open(Application.UserAppDataPath + "\\" + fileName, FileMode.OpenOrCreate, FileAccess.Write);
+                    FileStream s = File.Open(Application.UserAppDataPath + "\\" + fileName, FileMode.Create, FileAccess.Write);
                     try
                     {
                         (new BinaryFormatter()).Serialize(s, o);

@@ -28,8 +28,7 @@ namespace Tasks
         private string worknode;
 
         /// <summary>
-        /// Null when nothing is selected in the tree; callers such as newTask, newFolder and
-        /// clearCompleted dereference it without checking.
+        /// The selected folder; Active is selected at start.
         /// </summary>
         public TreeNodeMod node { get { return (TreeNodeMod)list.SelectedNode; } }
         /// <summary>
@@ -119,6 +118,29 @@ namespace Tasks
             styleActive.BackColor = SystemColors.Control;
             grid.DefaultCellStyle = styleActive;
 
+            gridBound(null, null);
+            grid.GridColor = SystemColors.Control;
+            // setup sounds
+            Assembly A = System.Reflection.Assembly.GetExecutingAssembly();
+            playTick = new System.Media.SoundPlayer(getResource("10.wav",A));
+            playTock = new System.Media.SoundPlayer(getResource("25.wav",A));
+            playComp = new System.Media.SoundPlayer(getResource("complete.wav",A));
+            playStart = new System.Media.SoundPlayer(getResource("start.wav",A));
+
+            list.SelectedNode = list.Nodes[1];
+
+            update();
+        }
+
+
+        /// <summary>
+        /// Mono makes the columns again on every binding, so their settings are applied again.
+        /// </summary>
+        private void gridBound(object sender, EventArgs e)
+        {
+            // The DataSet alone, before DataMember is set, gives no columns.
+            if (grid.Columns.Count == 0)
+                return;
             // The column indexes come from Cell and must match the column order used in
             // createTable.
             grid.Columns[Cell.Status].CellTemplate = new DataGridViewIconCell();
@@ -132,19 +154,7 @@ namespace Tasks
             grid.Columns[Cell.Status].ReadOnly = true;
             grid.Columns[Cell.Date].Visible = false;
             grid.Columns[Cell.Path].Visible = false;
-            grid.GridColor = SystemColors.Control;
-            // setup sounds
-            Assembly A = System.Reflection.Assembly.GetExecutingAssembly();
-            playTick = new System.Media.SoundPlayer(getResource("10.wav",A));
-            playTock = new System.Media.SoundPlayer(getResource("25.wav",A));
-            playComp = new System.Media.SoundPlayer(getResource("complete.wav",A));
-            playStart = new System.Media.SoundPlayer(getResource("start.wav",A));
-
-           
-
-            update();
         }
-
        
         /// <summary>
         /// The running task is stopped before saving, so it is stored as Active and the timer is no
@@ -206,6 +216,7 @@ namespace Tasks
             if (t == task)  // stop if active task
             {
                 timer.Stop();
+                task = null;
             }
             setStyle(t, "Complete");
             playComp.Play();
@@ -262,7 +273,7 @@ namespace Tasks
             // Only direct children are checked for a duplicate name, so the same name can still
             // appear in other branches.
             foreach (TreeNodeMod T in node.Nodes)
-                if (T.Text == s)
+                if (T.getRaw == s)
                 {
                     MessageBox.Show("Folder already exists");
                     return;
@@ -287,8 +298,10 @@ namespace Tasks
         private void deleteTask()
         {
             
+            if (row == task)
+                stop(task);
             if (row != null)
-                grid.Rows.Remove(row);
+                dataSet.Tables[node.getRaw].Rows.RemoveAt(row.Index);
             update();
         }
 
@@ -361,7 +374,7 @@ namespace Tasks
             {
                 // Each segment has its "(n)" count suffix removed so that it matches getRaw on the
                 // existing nodes.
-                paths[i]= paths[i].TrimEnd("()1234567890".ToCharArray()).Trim();
+                paths[i] = TreeNodeMod.raw(paths[i]);
                 TreeNodeMod  newNode = new TreeNodeMod(paths[i],0,5);
                 bool found = false;
                 foreach (TreeNodeMod child in currentNode.Nodes)
@@ -491,18 +504,20 @@ namespace Tasks
             {
                 // The DataRow gets into the drag data through gridDragEnter.
                 DataRow r = (DataRow)(e.Data.GetData(typeof(DataRow))); // grab row being dragged from DnDGridView
-                // ImportRow copies the row, and the grid row is then removed so the task ends up
+                // ImportRow copies the row, and the row is then removed so the task ends up
                 // in only one folder.
+                if (row == task)
+                    stop(task);
                 dataSet.Tables[T.getRaw].ImportRow(r); // copy the row to the target node
 
-                grid.Rows.Remove(row); // remove the grid row
+                dataSet.Tables[node.getRaw].Rows.RemoveAt(row.Index); // remove the row
                 setStyle(row, null);
                 update();
                 return;
             }
             if (e.Data.GetDataPresent(typeof(TreeNodeMod)))
             {
-                TreeNodeMod move = (TreeNodeMod)(e.Data.GetData(DataFormats.Serializable));
+                TreeNodeMod move = (TreeNodeMod)(e.Data.GetData(typeof(TreeNodeMod)));
                 // A node cannot be dropped onto itself or onto one of its own descendants.
                 if (T != null && move!=null && move != T && !move.Nodes.Contains(T))
                 {
@@ -512,10 +527,8 @@ namespace Tasks
                             return;
                     }
                     TreeNodeMod tempp = move;
-                    // The node is inserted into T's children at T.Index + 1, which is T's index
-                    // among its siblings, not a position among its children.
                     move.Parent.Nodes.Remove(move);
-                    T.Nodes.Insert(T.Index + 1, tempp);
+                    T.Nodes.Add(tempp);
                     T.Expand();
                 }
             }
@@ -680,6 +693,7 @@ namespace Tasks
              createTable(e.Label);
             for(int i = 0; i < dataSet.Tables[node.getRaw].Rows.Count;i++)
             dataSet.Tables[e.Label].ImportRow(dataSet.Tables[node.getRaw].Rows[i]);
+            grid.DataMember = e.Label;
             update();
         }
     }
