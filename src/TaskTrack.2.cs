@@ -153,6 +153,9 @@ namespace Tasks
                     p.task = Rows[dropRow];
                     p.taskindex = dropRow;
                 }
+                // A row moved across the running task shifts it one place.
+                else if (p.node.getRaw == p.worknode && p.taskindex >= Math.Min(dragRow, dropRow) && p.taskindex <= Math.Max(dragRow, dropRow))
+                    p.taskindex += dragRow < dropRow ? -1 : 1;
                 
 
                 p.setStyle(Rows[dropRow], null);  

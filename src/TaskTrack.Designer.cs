@@ -228,6 +228,7 @@ namespace Tasks
             this.grid.MouseClick+=new System.Windows.Forms.MouseEventHandler(gridClick);
             this.grid.DragEnter+=new System.Windows.Forms.DragEventHandler(this.gridDragEnter);
             this.grid.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.gridBound);
+            this.grid.Sorted += new System.EventHandler(this.gridBound);
             this.grid.MouseDoubleClick+=new System.Windows.Forms.MouseEventHandler(gridDblClick);
             // saveDialog
             this.saveDialog.DefaultExt = "txt";

@@ -85,10 +85,17 @@ namespace Tasks
             grid.setParent = this;
             try
             {
-                // A missing or unreadable DataSet.xml is ignored, leaving an empty DataSet that
-                // the code below fills with tables.
+                // A missing DataSet.xml is ignored, leaving an empty DataSet that the code below
+                // fills with tables; an unreadable one is copied aside, so saving does not lose it.
                 dataSet.ReadXml("DataSet.xml");
-            }catch{}
+            }catch(Exception E)
+            {
+                if (File.Exists("DataSet.xml"))
+                {
+                    File.Copy("DataSet.xml", "DataSet.xml.bad", true);
+                    MessageBox.Show("Failed to load tasks due to:\n" + E.Message + "\nThe file is kept as DataSet.xml.bad");
+                }
+            }
             createTable("Active");
             grid.DataSource = dataSet;
             try
@@ -154,6 +161,12 @@ namespace Tasks
             grid.Columns[Cell.Status].ReadOnly = true;
             grid.Columns[Cell.Date].Visible = false;
             grid.Columns[Cell.Path].Visible = false;
+            // Rows are made again on every binding and sort, so the running task's row is found
+            // again when its table is shown.
+            if (task != null && grid.DataMember == worknode)
+                foreach (DataGridViewRow r in grid.Rows)
+                    if (((DataRowView)r.DataBoundItem).Row == dataSet.Tables[worknode].Rows[taskindex])
+                        task = r;
         }
        
         /// <summary>
@@ -184,6 +197,11 @@ namespace Tasks
             if (t == task)
             { 
                 timer.Stop();
+                task = null;
+                // The grid may show another folder, so the status is set in the task's own table.
+                dataSet.Tables[worknode].Rows[taskindex][Cell.Status] = "Active";
+                if (grid.DataMember != worknode)
+                    return;
             }
 
             setStyle(t, "Active");
@@ -197,12 +215,12 @@ namespace Tasks
                 return;
             // The previous task goes back to Active before the new one is recorded, so at most one
             // row is Working.
-            setStyle(task, "Active");
-            // The folder and row index are saved because taskTimer switches the grid to that
-            // folder while the user may be viewing another one.
+            stop(task);
+            // The folder and the row's index in its table are saved because taskTimer changes
+            // that row while the user may be viewing another folder or a sorted grid.
             worknode = node.getRaw;
             task = t;
-            taskindex = task.Index;
+            taskindex = dataSet.Tables[worknode].Rows.IndexOf(((DataRowView)task.DataBoundItem).Row);
             timer.Start();
             setStyle(task, "Working");
             playStart.Play();
@@ -301,7 +319,13 @@ namespace Tasks
             if (row == task)
                 stop(task);
             if (row != null)
-                dataSet.Tables[node.getRaw].Rows.RemoveAt(row.Index);
+            {
+                DataRow r = ((DataRowView)row.DataBoundItem).Row;
+                // A row before the running task in its table moves the task up one.
+                if (node.getRaw == worknode && dataSet.Tables[worknode].Rows.IndexOf(r) < taskindex)
+                    taskindex--;
+                dataSet.Tables[node.getRaw].Rows.Remove(r);
+            }
             update();
         }
 
@@ -509,8 +533,9 @@ namespace Tasks
                 if (row == task)
                     stop(task);
                 dataSet.Tables[T.getRaw].ImportRow(r); // copy the row to the target node
-
-                dataSet.Tables[node.getRaw].Rows.RemoveAt(row.Index); // remove the row
+                if (node.getRaw == worknode && dataSet.Tables[worknode].Rows.IndexOf(r) < taskindex)
+                    taskindex--;
+                dataSet.Tables[node.getRaw].Rows.Remove(r); // remove the row
                 setStyle(row, null);
                 update();
                 return;
@@ -613,9 +638,10 @@ namespace Tasks
         private void gridDragEnter(object sender, DragEventArgs e)
         {
 
-            // The selected row's DataRow is added to the drag data, so listDragDrop can copy it
-            // into the target folder's table.
-            e.Data.SetData(dataSet.Tables[node.getRaw].Rows[row.Index]);
+            // The selected row's DataRow, taken from the row itself as the grid may be sorted, is
+            // added to the drag data, so listDragDrop can copy it into the target folder's table.
+            if (row != null)
+                e.Data.SetData(((DataRowView)row.DataBoundItem).Row);
             e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) || e.Data.GetDataPresent(DataFormats.Text) ? DragDropEffects.None : DragDropEffects.Move;
         }
 
@@ -644,19 +670,15 @@ namespace Tasks
 
         private void taskTimer(object sender, EventArgs e)
         {
-            // The grid is switched to the running task's folder so that taskindex refers to the
-            // right row, and it is switched back at the end.
-            grid.DataMember = worknode;
-           // Worked is parsed as h:m:s and moved forward one second; for example "00:59:59"
-           // becomes "01:00:00".
-           int h = int.Parse(((string)grid.Rows[taskindex].Cells[Cell.Worked].Value).Split(':')[0]),
-              m = int.Parse(((string)grid.Rows[taskindex].Cells[Cell.Worked].Value).Split(':')[1]),
-              s = int.Parse(((string)grid.Rows[taskindex].Cells[Cell.Worked].Value).Split(':', ' ')[2]);
-
-            TimeSpan t = new TimeSpan(h,m,s);
+            // The running task's row is changed in its own table, so the grid is not rebound
+            // while the user views another folder.
+            DataRow r = dataSet.Tables[worknode].Rows[taskindex];
+           // Worked is parsed as a time span, days included, and moved forward one second; for
+           // example "00:59:59" becomes "01:00:00", and a value that is no time counts from zero.
+            TimeSpan t;
+            TimeSpan.TryParse(Convert.ToString(r[Cell.Worked]), out t);
             t = t.Add(new TimeSpan(0, 0, 1));
-            grid.Rows[taskindex].Cells[Cell.Worked].Value = t.ToString();
-            grid.DataMember = node.getRaw;
+            r[Cell.Worked] = t.ToString();
         }
         private void formClosing(object sender, FormClosingEventArgs e)
         {
@@ -693,6 +715,9 @@ namespace Tasks
              createTable(e.Label);
             for(int i = 0; i < dataSet.Tables[node.getRaw].Rows.Count;i++)
             dataSet.Tables[e.Label].ImportRow(dataSet.Tables[node.getRaw].Rows[i]);
+            // A task running in this folder goes on in the new table.
+            if (worknode == node.getRaw)
+                worknode = e.Label;
             grid.DataMember = e.Label;
             update();
         }

@@ -214,13 +214,21 @@ namespace Tasks.Tests
         public void startCountsWorkedTimeOfTheTask()
         {
             newTasks("Alpha", "Bravo");
+            grid.Rows[0].Cells[Cell.Worked].Value = "1.02:03:04";
+            grid.Rows[1].Cells[Cell.Worked].Value = "abc";
             pick(1);
             click("tStart");
             Assert.AreEqual("Working", cell("Active", 1, Cell.Status));
             Assert.IsTrue(grid.Rows[1].DefaultCellStyle.Font.Bold);
             pump(2200);
-            Assert.AreNotEqual("00:00:00", cell("Active", 1, Cell.Worked));
-            Assert.AreEqual("00:00:00", cell("Active", 0, Cell.Worked));
+            StringAssert.StartsWith("00:00:0", cell("Active", 1, Cell.Worked), "a value that is no time counts from zero");
+            Assert.AreEqual("1.02:03:04", cell("Active", 0, Cell.Worked));
+
+            // Past a day the time has a day part, and it goes on counting.
+            pick(0);
+            click("tStart");
+            pump(1200);
+            Assert.AreEqual("1.02:03:05", cell("Active", 0, Cell.Worked));
         }
 
         [Test]
@@ -233,6 +241,20 @@ namespace Tasks.Tests
             pump(1300);
             Assert.AreEqual("Active", cell("Active", 0, Cell.Status));
             Assert.AreEqual("00:00:00", cell("Active", 0, Cell.Worked));
+
+            // While another folder is shown the task counts on, and stop still reaches it.
+            click("tStart");
+            newFolder("Work");
+            newTasks("Write");
+            pick(0);
+            click("tComplete");
+            pump(1300);
+            Assert.AreEqual("Work", grid.DataMember);
+            Assert.IsTrue(grid.Rows[0].Selected);
+            Assert.AreNotEqual("00:00:00", cell("Active", 0, Cell.Worked));
+            click("tStop");
+            Assert.AreEqual("Active", cell("Active", 0, Cell.Status));
+            Assert.AreEqual("Complete", cell("Work", 0, Cell.Status));
         }
 
         [Test]
@@ -272,6 +294,24 @@ namespace Tasks.Tests
             pump(1300);
             Assert.AreEqual("00:00:00", cell("Active", 0, Cell.Worked));
             Assert.AreEqual("00:00:00", cell("Active", 1, Cell.Worked));
+
+            // Deleting a row before the running task leaves the count on that task.
+            pick(1);
+            click("tStart");
+            pick(0);
+            raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+            pump(1300);
+            Assert.AreEqual("Charlie Working;", tasks("Active"));
+            Assert.AreNotEqual("00:00:00", cell("Active", 0, Cell.Worked));
+
+            // In a sorted grid the selected task is the one deleted, and its count stops.
+            newTasks("Alpha", "Bravo");
+            grid.Sort(grid.Columns[Cell.Task], System.ComponentModel.ListSortDirection.Ascending);
+            pick(2);
+            raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.AreEqual("Alpha Active;Bravo Active;", tasks("Active"));
+            pump(1300);
+            Assert.AreEqual("00:00:00", cell("Active", 0, Cell.Worked));
         }
 
         [Test]
@@ -314,6 +354,8 @@ namespace Tasks.Tests
         public void renamedFolderKeepsItsTasksAndShowsNewOnes()
         {
             newTasks("Alpha");
+            pick(0);
+            click("tStart");
             TreeNode active = folder("Active");
             active.BeginEdit();
             pump(50);
@@ -322,7 +364,11 @@ namespace Tasks.Tests
                     c.Text = "Doing";
             active.EndEdit(false);
             pump(50);
-            Assert.AreEqual("Alpha Active;", tasks("Doing"));
+            Assert.AreEqual("Alpha Working;", tasks("Doing"));
+            // The task started before the rename counts in the new table and stops there.
+            pump(1300);
+            click("tStop");
+            Assert.AreNotEqual("00:00:00", cell("Doing", 0, Cell.Worked));
             newTasks("Bravo");
             Assert.AreEqual(2, grid.Rows.Count);
             Assert.AreEqual("Alpha Active;Bravo Active;", tasks("Doing"));
@@ -350,6 +396,15 @@ namespace Tasks.Tests
                 new BinaryFormatter().Deserialize(s);
                 Assert.AreEqual(s.Length, s.Position);
             }
+
+            // A task file that cannot be read is kept aside, not overwritten by the next save.
+            form.Dispose();
+            File.WriteAllText("DataSet.xml", "<NewDataSet><Active><Task>Keep");
+            answer(null, "OK");
+            show();
+            click("tSave");
+            Assert.AreEqual(1, dialogs);
+            Assert.AreEqual("<NewDataSet><Active><Task>Keep", File.ReadAllText("DataSet.xml.bad"));
         }
 
         [Test]
@@ -385,6 +440,19 @@ namespace Tasks.Tests
             dropOnFolder(d, "Inactive");
             Assert.AreEqual("Alpha Active;Charlie Active;", tasks("Active"));
             Assert.AreEqual("Bravo Active;", tasks("Inactive"));
+
+            // In a sorted grid the selected task is the one moved; with none selected nothing is.
+            grid.Sort(grid.Columns[Cell.Task], System.ComponentModel.ListSortDirection.Descending);
+            pick(0);
+            d = new DataObject(grid);
+            raise(grid, "OnDragEnter", drop(d, grid, Point.Empty));
+            dropOnFolder(d, "Inactive");
+            Assert.AreEqual("Alpha Active;", tasks("Active"));
+            grid.ClearSelection();
+            d = new DataObject(grid);
+            raise(grid, "OnDragEnter", drop(d, grid, Point.Empty));
+            dropOnFolder(d, "Inactive");
+            Assert.AreEqual("Alpha Active;", tasks("Active"));
         }
 
         [Test]
@@ -421,6 +489,15 @@ namespace Tasks.Tests
             pump(1300);
             Assert.AreEqual("00:00:03", cell("Active", 1, Cell.Worked));
             Assert.AreNotEqual("00:00:02", cell("Active", 2, Cell.Worked));
+
+            // Another row dragged across the running task leaves the count on it.
+            string worked = cell("Active", 2, Cell.Worked);
+            raise(grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, from.X + 5, grid.GetRowDisplayRectangle(0, false).Y + 5, 0));
+            raise(grid, "OnDragOver", drop(new DataObject(grid), grid, new Point(to.X + 30, to.Y + 5)));
+            Assert.AreEqual("Charlie Active;Bravo Working;Alpha Active;", tasks("Active"));
+            pump(1300);
+            Assert.AreEqual("00:00:01", cell("Active", 2, Cell.Worked));
+            Assert.AreNotEqual(worked, cell("Active", 1, Cell.Worked));
         }
 
         [Test]
