@@ -319,14 +319,19 @@ namespace Tasks
             if (row == task)
                 stop(task);
             if (row != null)
-            {
-                DataRow r = ((DataRowView)row.DataBoundItem).Row;
-                // A row before the running task in its table moves the task up one.
-                if (node.getRaw == worknode && dataSet.Tables[worknode].Rows.IndexOf(r) < taskindex)
-                    taskindex--;
-                dataSet.Tables[node.getRaw].Rows.Remove(r);
-            }
+                removeRow(((DataRowView)row.DataBoundItem).Row);
             update();
+        }
+
+        /// <summary>
+        /// Removes r from the selected folder's table; a row before the running task in that table
+        /// moves the task up one.
+        /// </summary>
+        private void removeRow(DataRow r)
+        {
+            if (node.getRaw == worknode && dataSet.Tables[worknode].Rows.IndexOf(r) < taskindex)
+                taskindex--;
+            dataSet.Tables[node.getRaw].Rows.Remove(r);
         }
 
         private void update()
@@ -533,9 +538,7 @@ namespace Tasks
                 if (row == task)
                     stop(task);
                 dataSet.Tables[T.getRaw].ImportRow(r); // copy the row to the target node
-                if (node.getRaw == worknode && dataSet.Tables[worknode].Rows.IndexOf(r) < taskindex)
-                    taskindex--;
-                dataSet.Tables[node.getRaw].Rows.Remove(r); // remove the row
+                removeRow(r); // remove the row
                 setStyle(row, null);
                 update();
                 return;
