@@ -29,9 +29,9 @@ namespace Tasks
             this.cmNewTask = new System.Windows.Forms.ToolStripMenuItem();
             this.cmDeleteTask = new System.Windows.Forms.ToolStripMenuItem();
             this.cmClearCompleted = new System.Windows.Forms.ToolStripMenuItem();
-            this.cmCompleteTask = new System.Windows.Forms.ToolStripMenuItem();
+            this.cmStatus = new System.Windows.Forms.ToolStripMenuItem();
             this.completeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.activeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.workingToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.inactiveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.timer = new System.Windows.Forms.Timer(this.components);
             this.panel = new System.Windows.Forms.Panel();
@@ -111,8 +111,8 @@ namespace Tasks
 
             // cmGrid
             this.cmGrid.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.cmNewTask, this.cmDeleteTask, this.cmClearCompleted, this.cmCompleteTask});
-            this.cmGrid.Name = "contextMenuStrip1";
+                this.cmNewTask, this.cmDeleteTask, this.cmClearCompleted, this.cmStatus});
+            this.cmGrid.Name = "cmGrid";
             this.cmGrid.Size = new System.Drawing.Size(164, 92);
             this.cmGrid.ItemClicked += new System.Windows.Forms.ToolStripItemClickedEventHandler(this.menuClick);
 
@@ -136,23 +136,23 @@ namespace Tasks
             this.cmClearCompleted.Size = new System.Drawing.Size(163, 22);
             this.cmClearCompleted.Text = "Clear Completed";
             this.cmClearCompleted.Click+=new System.EventHandler(bClearComp);
-            // cmCompleteTask
-            this.cmCompleteTask.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.completeToolStripMenuItem, this.activeToolStripMenuItem, this.inactiveToolStripMenuItem});
-            this.cmCompleteTask.Name = "cmCompleteTask";
-            this.cmCompleteTask.Size = new System.Drawing.Size(163, 22);
-            this.cmCompleteTask.Text = "Status";
+            // cmStatus
+            this.cmStatus.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+                this.completeToolStripMenuItem, this.workingToolStripMenuItem, this.inactiveToolStripMenuItem});
+            this.cmStatus.Name = "cmStatus";
+            this.cmStatus.Size = new System.Drawing.Size(163, 22);
+            this.cmStatus.Text = "Status";
 
             // completeToolStripMenuItem
             this.completeToolStripMenuItem.Name = "completeToolStripMenuItem";
             this.completeToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
             this.completeToolStripMenuItem.Text = "Complete";
             this.completeToolStripMenuItem.Click+=new System.EventHandler(bComplete);
-            // activeToolStripMenuItem
-            this.activeToolStripMenuItem.Name = "activeToolStripMenuItem";
-            this.activeToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
-            this.activeToolStripMenuItem.Text = "Working";
-            this.activeToolStripMenuItem.Click+=new System.EventHandler(bWork);
+            // workingToolStripMenuItem
+            this.workingToolStripMenuItem.Name = "workingToolStripMenuItem";
+            this.workingToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
+            this.workingToolStripMenuItem.Text = "Working";
+            this.workingToolStripMenuItem.Click+=new System.EventHandler(bWork);
             // inactiveToolStripMenuItem
             this.inactiveToolStripMenuItem.Name = "inactiveToolStripMenuItem";
             this.inactiveToolStripMenuItem.Size = new System.Drawing.Size(126, 22);
@@ -387,9 +387,9 @@ namespace Tasks
         private System.Windows.Forms.SplitContainer spliter;
         private System.Windows.Forms.TreeView list;
         private TaskTrack.DnDDataGridView grid;
-        private System.Windows.Forms.ToolStripMenuItem cmCompleteTask;
+        private System.Windows.Forms.ToolStripMenuItem cmStatus;
         private System.Windows.Forms.ToolStripMenuItem completeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem activeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem workingToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem inactiveToolStripMenuItem;
         private System.Windows.Forms.ToolStripButton tNewTask;
         private System.Windows.Forms.ToolStripButton tNewFolder;

@@ -88,9 +88,9 @@ namespace Tasks
         {
             private DataGridViewRow dragTask; //task to be dragged
 
-            private TaskTrack p;
+            private TaskTrack form;
 
-            public TaskTrack setParent { set { this.p = value; } }
+            public TaskTrack setParent { set { this.form = value; } }
 
             protected override void OnMouseDown(MouseEventArgs e)
             {
@@ -139,26 +139,26 @@ namespace Tasks
 
                 DataGridViewRow drop = Rows[dropRow];
 
-                DataRow newRow = p.dataSet.Tables[p.node.getRaw].NewRow();
+                DataRow newRow = form.dataSet.Tables[form.node.getRaw].NewRow();
                 // The values are copied into a new row first, because RemoveAt detaches the
                 // original row.
-                newRow.ItemArray = p.dataSet.Tables[p.node.getRaw].Rows[dragRow].ItemArray;
+                newRow.ItemArray = form.dataSet.Tables[form.node.getRaw].Rows[dragRow].ItemArray;
                 
-                p.dataSet.Tables[p.node.getRaw].Rows.RemoveAt(dragRow);//remove at old index
-                p.dataSet.Tables[p.node.getRaw].Rows.InsertAt(newRow, dropRow); // insert at new position
+                form.dataSet.Tables[form.node.getRaw].Rows.RemoveAt(dragRow);//remove at old index
+                form.dataSet.Tables[form.node.getRaw].Rows.InsertAt(newRow, dropRow); // insert at new position
                 
                 // Update active task
-                if (p.task == this.dragTask)
+                if (form.task == this.dragTask)
                 {
-                    p.task = Rows[dropRow];
-                    p.taskindex = dropRow;
+                    form.task = Rows[dropRow];
+                    form.taskindex = dropRow;
                 }
                 // A row moved across the running task shifts it one place.
-                else if (p.node.getRaw == p.worknode && p.taskindex >= Math.Min(dragRow, dropRow) && p.taskindex <= Math.Max(dragRow, dropRow))
-                    p.taskindex += dragRow < dropRow ? -1 : 1;
+                else if (form.node.getRaw == form.worknode && form.taskindex >= Math.Min(dragRow, dropRow) && form.taskindex <= Math.Max(dragRow, dropRow))
+                    form.taskindex += dragRow < dropRow ? -1 : 1;
                 
 
-                p.setStyle(Rows[dropRow], null);  
+                form.setStyle(Rows[dropRow], null);  
                 Rows[dropRow].Selected = true;
                 // The dragged row is now at the drop position, so it is tracked there for the next
                 // DragOver.

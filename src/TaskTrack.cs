@@ -35,7 +35,7 @@ namespace Tasks
         /// Null when no row is selected; MultiSelect is off, so at most one row is ever selected.
         /// </summary>
         public DataGridViewRow row { get { if(grid.SelectedRows.Count <= 0) return null; return grid.SelectedRows[0]; } }
-        public string S { get { return label.Text; } set { label.Text = value; } }
+        public string StatusText { get { return label.Text; } set { label.Text = value; } }
 
         /// <summary>
         /// Returns the first manifest resource whose name ends with res, or null if none matches,
@@ -705,7 +705,7 @@ namespace Tasks
             // after every rebind.
             foreach (DataGridViewRow r in grid.Rows)
                 setStyle(r, null);
-            S = node.getRaw;
+            StatusText = node.getRaw;
         }
 
         private void labelEdit(object sender, NodeLabelEditEventArgs e)
