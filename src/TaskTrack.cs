@@ -554,9 +554,8 @@ namespace Tasks
                         if (move == temp)
                             return;
                     }
-                    TreeNodeMod tempp = move;
                     move.Parent.Nodes.Remove(move);
-                    T.Nodes.Add(tempp);
+                    T.Nodes.Add(move);
                     T.Expand();
                 }
             }
@@ -572,7 +571,7 @@ namespace Tasks
         {
             // Root status nodes cannot be dragged.
             if (((TreeNodeMod)e.Item).Parent != null)
-                DoDragDrop((TreeNodeMod)e.Item, DragDropEffects.Move | DragDropEffects.Copy);
+                DoDragDrop(e.Item, DragDropEffects.Move | DragDropEffects.Copy);
         }
 
         private void gridDblClick(object sender, MouseEventArgs e)
